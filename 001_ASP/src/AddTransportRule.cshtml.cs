@@ -1,0 +1,55 @@
+namespace ASP {
+    using System;
+    using System.Web;
+    using System.Web.Helpers;
+    using System.Web.Mvc;
+    using System.Web.Mvc.Ajax;
+    using System.Web.Mvc.Html;
+    using System.Web.Routing;
+    using System.Web.Security;
+    using System.Web.UI;
+    using System.Web.WebPages;
+    using System.Web.WebPages.Html;
+    using System.Web.WebPages.Scope;
+    using BRARENEX.Web.Models;
+    using BRARENEX.Web.Models.Account;
+    using BRARENEX.Web.Models.Common;
+    using BRARENEX.Web.Models.Exchange;
+    using BRARENEX.Web.Models.Office365;
+    using BRARENEX.Web.Models.Shared;
+    using BRARENEX.Web.Models.Shared.Input.CheckBox;
+    using BRARENEX.Web.Models.Shared.Input.TextInput;
+    using BRARENEX.Web.Models.TeamsPhone;
+
+    public partial class _Page_Views_ExchangeTransportRule_AddTransportRule_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Exchange.ExchangeTransportRuleModel> {
+        /// <summary>
+        /// Static predicate fields shared by every instance of this page; assigned elsewhere in the
+        /// partial class, so they stay null until set and any use before assignment throws.
+        /// </summary>
+        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter1;
+
+        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter2;
+
+        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter3;
+
+        private static Func<ExchangeTransRuleActionsModel, bool> actionFilter1;
+
+        private static Func<ExchangeTransRuleActionsModel, bool> actionFilter2;
+
+        private static Func<ExchangeTransRuleActionsModel, bool> actionFilter3;
+
+        /// <summary>
+        /// Filters over conditions and actions are separate fields because each delegate type is
+        /// bound to one model type.
+        /// </summary>
+        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter4;
+        /// <summary>
+        /// The cast throws InvalidCastException if the application instance is not a global_asax.
+        /// </summary>
+        protected global_asax ApplicationInstance {
+            get {
+                return ((global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+    }
+}
