@@ -1,5 +1,6 @@
 namespace ASP {
     using System;
+    using System.Linq;
     using System.Web;
     using System.Web.Helpers;
     using System.Web.Mvc;
@@ -49,6 +50,23 @@ namespace ASP {
         protected global_asax ApplicationInstance {
             get {
                 return ((global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+        public override void Execute() {
+WriteLiteral("<h4>Apply this rule if...</h4>\r\n");
+            foreach (var filter in new[] {
+                conditionFilter1 ?? (conditionFilter1 = c => c.Name.StartsWith("From")),
+                conditionFilter2 ?? (conditionFilter2 = c => c.Name.StartsWith("SentTo")),
+                conditionFilter3 ?? (conditionFilter3 = c => c.Name.StartsWith("Subject")),
+                conditionFilter4 ?? (conditionFilter4 = c => c.Name.StartsWith("Attachment")) }) {
+Write(Html.ListBox("Conditions", new MultiSelectList(Model.Conditions.Where(filter), "Name", "Name")));
+            }
+WriteLiteral("\r\n<h4>Do the following...</h4>\r\n");
+            foreach (var filter in new[] {
+                actionFilter1 ?? (actionFilter1 = a => a.Name.StartsWith("Moderate")),
+                actionFilter2 ?? (actionFilter2 = a => a.Name.StartsWith("Redirect")),
+                actionFilter3 ?? (actionFilter3 = a => a.Name.StartsWith("Reject")) }) {
+Write(Html.ListBox("Actions", new MultiSelectList(Model.Actions.Where(filter), "Name", "Name")));
             }
         }
     }
