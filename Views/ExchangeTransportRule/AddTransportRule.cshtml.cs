@@ -24,26 +24,25 @@ namespace ASP {
 
     public partial class _Page_Views_ExchangeTransportRule_AddTransportRule_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Exchange.ExchangeTransportRuleModel> {
         /// <summary>
-        /// Static predicate fields shared by every instance of this page; assigned elsewhere in the
-        /// partial class, so they stay null until set and any use before assignment throws.
+        /// Static predicate fields shared by every instance of this page; Execute assigns each at its first use.
         /// </summary>
-        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter1;
+        private static Func<ExchangeTransRuleConditionsModel, bool> fromFilter;
 
-        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter2;
+        private static Func<ExchangeTransRuleConditionsModel, bool> sentToFilter;
 
-        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter3;
+        private static Func<ExchangeTransRuleConditionsModel, bool> subjectFilter;
 
-        private static Func<ExchangeTransRuleActionsModel, bool> actionFilter1;
+        private static Func<ExchangeTransRuleActionsModel, bool> moderateFilter;
 
-        private static Func<ExchangeTransRuleActionsModel, bool> actionFilter2;
+        private static Func<ExchangeTransRuleActionsModel, bool> redirectFilter;
 
-        private static Func<ExchangeTransRuleActionsModel, bool> actionFilter3;
+        private static Func<ExchangeTransRuleActionsModel, bool> rejectFilter;
 
         /// <summary>
         /// Filters over conditions and actions are separate fields because each delegate type is
         /// bound to one model type.
         /// </summary>
-        private static Func<ExchangeTransRuleConditionsModel, bool> conditionFilter4;
+        private static Func<ExchangeTransRuleConditionsModel, bool> attachmentFilter;
         /// <summary>
         /// The cast throws InvalidCastException if the application instance is not a global_asax.
         /// </summary>
@@ -55,17 +54,17 @@ namespace ASP {
         public override void Execute() {
 WriteLiteral("<h4>Apply this rule if...</h4>\r\n");
             foreach (var filter in new[] {
-                conditionFilter1 ?? (conditionFilter1 = c => c.Name.StartsWith("From")),
-                conditionFilter2 ?? (conditionFilter2 = c => c.Name.StartsWith("SentTo")),
-                conditionFilter3 ?? (conditionFilter3 = c => c.Name.StartsWith("Subject")),
-                conditionFilter4 ?? (conditionFilter4 = c => c.Name.StartsWith("Attachment")) }) {
+                fromFilter ?? (fromFilter = c => c.Name.StartsWith("From")),
+                sentToFilter ?? (sentToFilter = c => c.Name.StartsWith("SentTo")),
+                subjectFilter ?? (subjectFilter = c => c.Name.StartsWith("Subject")),
+                attachmentFilter ?? (attachmentFilter = c => c.Name.StartsWith("Attachment")) }) {
 Write(Html.ListBox("Conditions", new MultiSelectList(Model.Conditions.Where(filter), "Name", "Name")));
             }
 WriteLiteral("\r\n<h4>Do the following...</h4>\r\n");
             foreach (var filter in new[] {
-                actionFilter1 ?? (actionFilter1 = a => a.Name.StartsWith("Moderate")),
-                actionFilter2 ?? (actionFilter2 = a => a.Name.StartsWith("Redirect")),
-                actionFilter3 ?? (actionFilter3 = a => a.Name.StartsWith("Reject")) }) {
+                moderateFilter ?? (moderateFilter = a => a.Name.StartsWith("Moderate")),
+                redirectFilter ?? (redirectFilter = a => a.Name.StartsWith("Redirect")),
+                rejectFilter ?? (rejectFilter = a => a.Name.StartsWith("Reject")) }) {
 Write(Html.ListBox("Actions", new MultiSelectList(Model.Actions.Where(filter), "Name", "Name")));
             }
         }
